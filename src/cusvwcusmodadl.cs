@@ -7,16 +7,9 @@ using System.Resources;
 using System.Web.SessionState;
 using System.Xml;
 using System.Xml.XPath;
-using Ramco.VW.MD.WebService.Interface;
-using Ramco.VW.MD.WebServiceAdapter;
 using Ramco.VW.RT.Web.Core;
 using Ramco.VW.RT.Web.Controls;
-using Ramco.VW.RT.Web.Definitions;
-using Ramco.VW.RT.ProxyManager;
-using Ramco.VW.RT.Util;
-using Ramco.VW.RT.Web.Utilities.EventLogException;
 using Ramco.VW.RT.State;
-using Ramco.VW.RT.Controller;
 using Plf.Ramco.WebCallout.Interface;
 
 namespace cusvwcus_

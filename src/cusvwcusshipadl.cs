@@ -4,9 +4,6 @@ using System;
 using Ramco.VW.RT.Web.Controls;
 using Ramco.VW.RT.Web.Core;
 using Ramco.VW.RT.State;
-using Ramco.VW.RT.ServiceHandler.Core;
-using Ramco.VW.RT.ServiceHandler.Core.Standard;
-using Ramco.VW.RT.ServiceHandler.Core.Exceptions;
 using Plf.Ramco.WebCallout.Interface;
 using System.Xml;
 
