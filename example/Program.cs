@@ -39,9 +39,10 @@ namespace cusvwcus_.Example
 
         public static object CreateScreen(string sScreenName)
         {
-            if (!ScreenNames().Contains(sScreenName))
+            Type oType = Assembly.Load("cusvwcus").GetType("cusvwcus_." + sScreenName);
+            if (oType == null || !typeof(IILBO).IsAssignableFrom(oType))
                 return null;
-            return Activator.CreateInstance(Assembly.Load("cusvwcus").GetType("cusvwcus_." + sScreenName));
+            return Activator.CreateInstance(oType);
         }
 
         static void Print(string sName, object oValue)
