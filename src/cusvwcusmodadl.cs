@@ -70,10 +70,9 @@ namespace cusvwcus_
             {
 
 
-                string sValue = "";
 
 
-                return sValue;
+                return "";
 
 
             }
@@ -221,11 +220,8 @@ namespace cusvwcus_
             {
 
                 // The instance count defaults to 1, meaning a single instance of the data item.
-                long nRetVal = 1;
 
-                // This repeats the initializer and leaves the value at 1.
-                nRetVal = 1;
-                return nRetVal;
+                return 1;
 
             }
             catch (System.Exception exx)
@@ -958,8 +954,7 @@ namespace cusvwcus_
             try
             {
                 // An empty string is returned for any link, item or instance.
-                string sValue = "";
-                return sValue;
+                return "";
             }
             catch (System.Exception exx)
             {
@@ -972,8 +967,7 @@ namespace cusvwcus_
     {
       try
       {
-        string sValue = "";
-        return sValue;
+        return "";
       }
       catch (System.Exception exx)
       {
@@ -1053,9 +1047,7 @@ namespace cusvwcus_
             try
             {
                 // The instance count is always 1 here, matching GetDataItemInstances above.
-                long nRetVal = 1;
-                nRetVal = 1;
-                return nRetVal;
+                return 1;
             }
             catch (System.Exception exx)
             {
@@ -1068,9 +1060,7 @@ namespace cusvwcus_
     {
       try
       {
-        long nRetVal = 1;
-        nRetVal = 1;
-        return nRetVal;
+        return 1;
       }
       catch (System.Exception exx)
       {
@@ -1088,8 +1078,7 @@ namespace cusvwcus_
         {
             try
             {
-                long nRetVal = 1;
-                return nRetVal;
+                return 1;
             }
             catch (System.Exception exx)
             {
@@ -1101,8 +1090,7 @@ namespace cusvwcus_
     {
       try
       {
-        long nRetVal = 1;
-        return nRetVal;
+        return 1;
       }
       catch (System.Exception exx)
       {
@@ -1120,8 +1108,7 @@ namespace cusvwcus_
         {
             try
             {
-                long nRetVal = 1;
-                return nRetVal;
+                return 1;
             }
             catch (System.Exception exx1)
             {
@@ -1133,8 +1120,7 @@ namespace cusvwcus_
     {
       try
       {
-        long nRetVal = 1;
-        return nRetVal;
+        return 1;
       }
       catch (System.Exception exx1)
       {

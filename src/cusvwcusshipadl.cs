@@ -24,10 +24,8 @@ namespace cusvwcus_
             try
             {
 
-                //create an instance of the control to be returned
-                IControl oControl = null;
                 // A null control is returned for every control ID.
-                return oControl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -201,8 +199,7 @@ namespace cusvwcus_
             try
             {
                 // An empty path is returned for every tab.
-                string sReturnPath = "";
-                return sReturnPath;
+                return "";
             }
             catch (Exception ex)
             {
@@ -668,10 +665,8 @@ namespace cusvwcus_
         {
             try
             {
-                //create an instance of the control to be returned
-                IControl oControl = null;
                 // A null control is returned for every control ID.
-                return oControl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -687,9 +682,7 @@ namespace cusvwcus_
         {
             try
             {
-                //create an instance of the control to be returned
-                IControl oControl = null;
-                return oControl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -705,9 +698,7 @@ namespace cusvwcus_
         {
             try
             {
-                //create an instance of the control to be returned
-                IControl oControl = null;
-                return oControl;
+                return null;
 
             }
             catch (Exception ex)
@@ -724,9 +715,7 @@ namespace cusvwcus_
         {
             try
             {
-                //create an instance of the control to be returned
-                IControl oControl = null;
-                return oControl;
+                return null;
 
             }
             catch (Exception ex)
@@ -743,9 +732,7 @@ namespace cusvwcus_
         {
             try
             {
-                //create an instance of the control to be returned
-                IControl oControl = null;
-                return oControl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -761,9 +748,7 @@ namespace cusvwcus_
         {
             try
             {
-                //create an instance of the control to be returned
-                IControl oControl = null;
-                return oControl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -780,8 +765,7 @@ namespace cusvwcus_
             try
             {
                 // An empty string is returned for every link, item and instance.
-                string sReturn = "";
-                return sReturn;
+                return "";
             }
             catch (Exception ex)
             {
@@ -797,8 +781,7 @@ namespace cusvwcus_
         {
             try
             {
-                string sReturn = "";
-                return sReturn;
+                return "";
             }
             catch (Exception ex)
             {
@@ -814,8 +797,7 @@ namespace cusvwcus_
         {
             try
             {
-                string sReturn = "";
-                return sReturn;
+                return "";
             }
             catch (Exception ex)
             {
@@ -831,8 +813,7 @@ namespace cusvwcus_
         {
             try
             {
-                string sReturn = "";
-                return sReturn;
+                return "";
             }
             catch (Exception ex)
             {
@@ -849,8 +830,7 @@ namespace cusvwcus_
             try
             {
 
-                string sReturn = "";
-                return sReturn;
+                return "";
             }
             catch (Exception ex)
             {
@@ -867,8 +847,7 @@ namespace cusvwcus_
             try
             {
 
-                string sReturn = "";
-                return sReturn;
+                return "";
             }
             catch (Exception ex)
             {
@@ -885,8 +864,7 @@ namespace cusvwcus_
             try
             { 
                  // One instance is reported for every link and item name.
-                 long lReturn = 1;
-                return lReturn;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -902,8 +880,7 @@ namespace cusvwcus_
         {
             try
             { 
-                long lReturn = 1;
-                return lReturn;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -919,8 +896,7 @@ namespace cusvwcus_
         {
             try
             {
-                long lReturn = 1;
-                return lReturn;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -936,8 +912,7 @@ namespace cusvwcus_
         {
             try
             {
-                long lReturn = 1;
-                return lReturn;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -955,8 +930,7 @@ namespace cusvwcus_
             try
             {
 
-                long lReturn = 1;
-                return lReturn;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -974,8 +948,7 @@ namespace cusvwcus_
             try
             {
 
-                long lReturn = 1;
-                return lReturn;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -2155,9 +2128,8 @@ namespace cusvwcus_
         {
             try
             {
-                string sReturnPath = "";
                 // An empty path is returned for every tab.
-                return sReturnPath;
+                return "";
             }
             catch (Exception ex)
             {
@@ -2173,8 +2145,7 @@ namespace cusvwcus_
         {
             try
             {
-                string sReturnPath = "";
-                return sReturnPath;
+                return "";
             }
             catch (Exception ex)
             {
@@ -2190,8 +2161,7 @@ namespace cusvwcus_
         {
             try
             {
-                string sReturnPath = "";
-                return sReturnPath;
+                return "";
             }
             catch (Exception exx)
             {
