@@ -1,5 +1,4 @@
-using plf_tk = System.Collections;
-using plf_crm = System.Collections.Generic;
+using System.Collections.Generic;
 using System;
 using Ramco.VW.RT.Web.Controls;
 using Ramco.VW.RT.Web.Core;
@@ -2242,7 +2241,7 @@ namespace cusvwcus_
         }
         //END-FillMessageObject
         /*BeginPerformTask_Start method is executed at the start of BeginPerformTask method of ILBO*/
-        public bool BeginPerformTask_Start(AsyncCallback cb, VWRequestState reqState, ref plf_crm.Dictionary<string, object> htContextItems)
+        public bool BeginPerformTask_Start(AsyncCallback cb, VWRequestState reqState, ref Dictionary<string, object> htContextItems)
         {
             // The async hooks have no try/catch, so nothing here is added to the session messages.
             // They return true and leave their ref arguments as received.
@@ -2254,43 +2253,43 @@ namespace cusvwcus_
             return true;
         }
         /*BeginPerformTask_End method is executed at the end of BeginPerformTask method of ILBO*/
-        public bool BeginPerformTask_End(AsyncCallback cb, VWRequestState reqState, ref plf_crm.Dictionary<string, object> htContextItems)
+        public bool BeginPerformTask_End(AsyncCallback cb, VWRequestState reqState, ref Dictionary<string, object> htContextItems)
         {
             return true;
         }
         /*EndPerformTask_End method is executed at the end of EndPerformTask method of ILBO*/
-        public bool EndPerformTask_End(IAsyncResult ar, ref plf_crm.Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
+        public bool EndPerformTask_End(IAsyncResult ar, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
         {
             return true;
         }
         /*BeginPerformTask_After_Context method is executed in the after context of BeginPerformTask method of ILBO*/
-        public bool BeginPerformTask_After_Context(AsyncCallback cb, VWRequestState reqState, ref plf_crm.Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
+        public bool BeginPerformTask_After_Context(AsyncCallback cb, VWRequestState reqState, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
         {
             return true;
         }
         /*BeginPerformTask_Before_ExecuteService method is executed before ExecuteService step of BeginPerformTask method of ILBO*/
-        public bool BeginPerformTask_Before_ExecuteService(AsyncCallback cb, VWRequestState reqState, ref plf_crm.Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
+        public bool BeginPerformTask_Before_ExecuteService(AsyncCallback cb, VWRequestState reqState, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
         {
             return true;
         }
         /*EndPerformTask_After_ExecuteService method is executed in the after execute services step of EndPerformTask method of ILBO*/
-        public bool EndPerformTask_After_ExecuteService(IAsyncResult ar, ref plf_crm.Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
+        public bool EndPerformTask_After_ExecuteService(IAsyncResult ar, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
         {
             return true;
         }
         /*EndPerformTask_ErrHdlr method is called in the Error of EndPerformTask method of ILBO*/
-        public bool EndPerformTask_ErrHdlr(IAsyncResult ar, ref plf_crm.Dictionary<string, object> htContextItems, ref System.Exception ex)
+        public bool EndPerformTask_ErrHdlr(IAsyncResult ar, ref Dictionary<string, object> htContextItems, ref System.Exception ex)
         {
             // Returns true; the incoming ex is left as passed.
             return true;
         }
         /*EndPerformTask_After_Context method is executed inside the after context of EndPerformTask method of ILBO*/
-        public bool EndPerformTask_After_Context(IAsyncResult ar, ref plf_crm.Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
+        public bool EndPerformTask_After_Context(IAsyncResult ar, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
         {
             return true;
         }
         /*BeginPerformTask_ErrHdlr method is called in the Error of BeginPerformTask method of ILBO*/
-        public bool BeginPerformTask_ErrHdlr(AsyncCallback cb, VWRequestState reqState, ref plf_crm.Dictionary<string, object> htContextItems, ref System.Exception ex)
+        public bool BeginPerformTask_ErrHdlr(AsyncCallback cb, VWRequestState reqState, ref Dictionary<string, object> htContextItems, ref System.Exception ex)
         {
             return true;
         }
@@ -2315,7 +2314,7 @@ namespace cusvwcus_
             return true;
         }
         /*BeginPerformTask_After_ExecuteService method is executed after ExecuteService step of BeginPerformTask method of ILBO*/
-        public bool BeginPerformTask_After_ExecuteService(AsyncCallback cb, VWRequestState reqState, ref plf_crm.Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
+        public bool BeginPerformTask_After_ExecuteService(AsyncCallback cb, VWRequestState reqState, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
         {
             return true;
         }
