@@ -1924,8 +1924,8 @@ namespace cusvwcus_
                 // With no current HTTP context, no session, or no "SessionManager" entry, this
                 // line throws. The empty catch below swallows that, so the message is silently
                 // dropped.
-                ISessionManager session = (ISessionManager)HttpContext.Current.Session["SessionManager"];
-                IMessage messg = session.GetMessageObject();
+                ISessionManager sessionManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
+                IMessage messg = sessionManager.GetMessageObject();
                 // Callers pass a label such as "cusvwcusent : GetControl(...)" as sMethod and an
                 // ILBO code as sErrNumber. The interface methods at the top of the class use the
                 // "ep_ui_prf" prefix instead of the class name.
